@@ -19,9 +19,9 @@ namespace CekTakipPro
         {
             dgvBankalar.DataSource = ortakislem.GetDataTable("select * from bankalar order by bankaadi");
             // The id column is left visible while the grid binds and kayit_goster reads Cells[0];
-            // callers hide it afterwards, so width 0 and an empty header keep it unseen in
-            // between.
-            dgvBankalar.Columns["id"].Visible = true; dgvBankalar.Columns["id"].HeaderText = ""; dgvBankalar.Columns["id"].Width = 0;
+            // callers hide it afterwards, so the narrowest width the column takes and an empty
+            // header keep it unseen in between.
+            dgvBankalar.Columns["id"].Visible = true; dgvBankalar.Columns["id"].HeaderText = ""; dgvBankalar.Columns["id"].Width = dgvBankalar.Columns["id"].MinimumWidth;
             dgvBankalar.Columns["bankaadi"].HeaderText = "BANKA ADI"; dgvBankalar.Columns["bankaadi"].Width = 300;
         }
         void kayit_goster()

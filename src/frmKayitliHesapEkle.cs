@@ -63,11 +63,11 @@ namespace CekTakipPro
             // column again afterwards because the rebind makes it visible.
             dgvKayitliHesaplar.DataSource = ortakislem.GetDataTable("select * from kayitlihesaplar order by bankaadi");
 
-            // Visible with zero width while the list is rebuilt, so cell 0 still holds the id when
-            // kayit_goster runs. Callers then set it to hidden.
+            // Visible at its narrowest width while the list is rebuilt, so cell 0 still holds the
+            // id when kayit_goster runs. Callers then set it to hidden.
             dgvKayitliHesaplar.Columns["id"].Visible = true;
             dgvKayitliHesaplar.Columns["id"].HeaderText = "";
-            dgvKayitliHesaplar.Columns["id"].Width = 0;
+            dgvKayitliHesaplar.Columns["id"].Width = dgvKayitliHesaplar.Columns["id"].MinimumWidth;
 
             dgvKayitliHesaplar.Columns["hesapsahibi"].HeaderText = "HESAP SAHİBİ";
             dgvKayitliHesaplar.Columns["hesapsahibi"].Width = 330;
@@ -382,9 +382,12 @@ namespace CekTakipPro
             da.SelectCommand.Parameters.AddWithValue("@hesapsahibi", "%" + arananhesap + "%");
             da.Fill(dt);
 
-            // AutoGenerateColumns is turned off here and not turned back on in hesaplari_listele.
-            dgvKayitliHesaplar.AutoGenerateColumns = false;
+            // Mono drops the generated columns on a new source when AutoGenerateColumns is off,
+            // where .NET keeps them, so they are generated again and laid out as before.
             dgvKayitliHesaplar.DataSource = dt;
+            dgvKayitliHesaplar.Columns["id"].Visible = false;
+            dgvKayitliHesaplar.Columns["hesapsahibi"].HeaderText = "HESAP SAHİBİ";
+            dgvKayitliHesaplar.Columns["hesapsahibi"].Width = 330;
 
             baglanti.Close();
             baglanti.Dispose();

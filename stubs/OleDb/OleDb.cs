@@ -1,0 +1,171 @@
+// Stand-in for the System.Data.OleDb classes that src/ uses, over the Jet provider
+// (Provider=Microsoft.Jet.OLEDB.4.0) that exists only on Windows. It is compiled into the program,
+// so these classes take the place of the reference assemblies' ones, and it hands the work on to
+// SQLite through Mono.Data.Sqlite. Rules kept from OLE DB: the Data Source comes from the
+// connection string, with '\' read as the directory separator, and parameters bind by position
+// whatever their names, for '?' and for @name placeholders alike. The other connection string
+// settings (provider, Jet password) are not used. A database file that is missing is created from
+// the schema file of the same name with the extension .sql beside it.
+using System.Data.Common;
+using System.IO;
+using System.Text.RegularExpressions;
+using Mono.Data.Sqlite;
+
+namespace System.Data.OleDb
+{
+    public class OleDbException : DbException
+    {
+        public OleDbException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+
+        internal static T Run<T>(Func<T> work)
+        {
+            try
+            {
+                return work();
+            }
+            catch (SqliteException e)
+            {
+                throw new OleDbException(e.Message, e);
+            }
+        }
+    }
+
+    public class OleDbConnection : IDisposable
+    {
+        internal readonly SqliteConnection Connection;
+        readonly string path;
+
+        public OleDbConnection(string connectionString)
+        {
+            foreach (string part in connectionString.Split(';'))
+            {
+                string[] pair = part.Split(new[] { '=' }, 2);
+                if (pair.Length == 2 && pair[0].Trim().Equals("Data Source", StringComparison.OrdinalIgnoreCase))
+                    path = pair[1].Trim().Replace('\\', Path.DirectorySeparatorChar);
+            }
+            Connection = new SqliteConnection("Data Source=" + path);
+        }
+
+        public void Open()
+        {
+            bool missing = !File.Exists(path);
+            Connection.Open();
+            string schema = Path.ChangeExtension(path, ".sql");
+            if (missing && File.Exists(schema))
+                new OleDbCommand(File.ReadAllText(schema), this).ExecuteNonQuery();
+        }
+
+        public void Close()
+        {
+            Connection.Close();
+        }
+
+        public void Dispose()
+        {
+            Connection.Dispose();
+        }
+    }
+
+    public class OleDbCommand : IDisposable
+    {
+        readonly SqliteCommand command;
+
+        public OleDbCommand(string cmdText, OleDbConnection connection)
+        {
+            command = new SqliteCommand(cmdText, connection.Connection);
+        }
+
+        public SqliteParameterCollection Parameters
+        {
+            get { return command.Parameters; }
+        }
+
+        /// <summary>
+        /// Binds the parameters by position: every @name placeholder outside a quoted literal
+        /// becomes '?', which SQLite fills in the order the parameters were added, whatever their
+        /// names.
+        /// </summary>
+        internal SqliteCommand Positional()
+        {
+            command.CommandText = Regex.Replace(command.CommandText, @"'[^']*'|@\w+", m => m.Value[0] == '@' ? "?" : m.Value);
+            return command;
+        }
+
+        public int ExecuteNonQuery()
+        {
+            return OleDbException.Run(() => Positional().ExecuteNonQuery());
+        }
+
+        public object ExecuteScalar()
+        {
+            return OleDbException.Run(() => Positional().ExecuteScalar());
+        }
+
+        public OleDbDataReader ExecuteReader()
+        {
+            return new OleDbDataReader(OleDbException.Run(() => Positional().ExecuteReader()));
+        }
+
+        public void Dispose()
+        {
+            command.Dispose();
+        }
+    }
+
+    public class OleDbDataReader
+    {
+        readonly SqliteDataReader reader;
+
+        internal OleDbDataReader(SqliteDataReader reader)
+        {
+            this.reader = reader;
+        }
+
+        public bool HasRows
+        {
+            get { return reader.HasRows; }
+        }
+
+        public object this[string name]
+        {
+            get { return reader[name]; }
+        }
+
+        public bool Read()
+        {
+            return reader.Read();
+        }
+
+        public void Close()
+        {
+            reader.Close();
+        }
+    }
+
+    public class OleDbDataAdapter : IDisposable
+    {
+        public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
+        {
+            SelectCommand = new OleDbCommand(selectCommandText, selectConnection);
+        }
+
+        public OleDbCommand SelectCommand { get; }
+
+        public int Fill(DataTable dataTable)
+        {
+            return OleDbException.Run(() => new SqliteDataAdapter(SelectCommand.Positional()).Fill(dataTable));
+        }
+
+        public int Fill(DataSet dataSet)
+        {
+            return OleDbException.Run(() => new SqliteDataAdapter(SelectCommand.Positional()).Fill(dataSet));
+        }
+
+        public void Dispose()
+        {
+            SelectCommand.Dispose();
+        }
+    }
+}
