@@ -12,9 +12,6 @@ namespace CekTakipPro
         [STAThread]
         static void Main(string[] args)
         {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-
             if (args.Length > 1)
                 OrtakIslemler.cekid = int.Parse(args[1]);
 

@@ -41,28 +41,29 @@ namespace CekTakip.Tests
             Durum(f, true);
             Assert.False(ad.Enabled);
 
-            foreach (string banka in new[] { "Ziraat", "Akbank" })
+            // Names are listed as in Turkish, without regard to case.
+            foreach (string banka in new[] { "Ziraat", "İş Bankası", "akbank" })
             {
                 Tikla(f, "btnYeni");
                 ad.Text = banka;
                 Tikla(f, "btnKaydet");
             }
-            Assert.Equal(new[] { "Akbank", "Ziraat" }, Sutun(bankaSql));
-            Assert.Equal("Akbank", ad.Text);
+            Assert.Equal(new[] { "akbank", "İş Bankası", "Ziraat" }, Sutun(bankaSql));
+            Assert.Equal("akbank", ad.Text);
             Durum(f, true);
 
-            SatirSec(f, "dgvBankalar", 1);
+            SatirSec(f, "dgvBankalar", 2);
             Assert.Equal("Ziraat", ad.Text);
             Tikla(f, "btnDuzenle");
             ad.Text = "Ziraat Bankası";
             Tikla(f, "btnKaydet");
-            Assert.Equal(new[] { "Akbank", "Ziraat Bankası" }, Sutun(bankaSql));
+            Assert.Equal(new[] { "akbank", "İş Bankası", "Ziraat Bankası" }, Sutun(bankaSql));
 
             SatirSec(f, "dgvBankalar", 1);
             Cevap = DialogResult.Yes;
             Tikla(f, "btnSil");
-            Assert.Equal(new[] { "Akbank" }, Sutun(bankaSql));
-            Assert.Equal("Akbank", ad.Text);
+            Assert.Equal(new[] { "akbank", "Ziraat Bankası" }, Sutun(bankaSql));
+            Assert.Equal("akbank", ad.Text);
         }
 
         [Fact]
@@ -136,15 +137,16 @@ namespace CekTakip.Tests
         public void AramaYalnizcaIcerenHesaplariListeler()
         {
             ortakislem.cmd("INSERT INTO kayitlihesaplar(hesapsahibi) VALUES('Ahmet Yılmaz')");
-            ortakislem.cmd("INSERT INTO kayitlihesaplar(hesapsahibi) VALUES('Mehmet Kaya')");
+            ortakislem.cmd("INSERT INTO kayitlihesaplar(hesapsahibi) VALUES('Mehmet Şahin')");
             frmKayitliHesapEkle f = Ac<frmKayitliHesapEkle>();
             DataGridView dgv = Bul<DataGridView>(f, "dgvKayitliHesaplar");
 
-            Bul<TextBox>(f, "txtAra").Text = "Kaya";
-            Assert.Equal(new[] { "Mehmet Kaya" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["hesapsahibi"].Value.ToString()));
-            Assert.Equal("Mehmet Kaya", Bul<TextBox>(f, "txtHesapSahibi").Text);
+            // The search, like the listing, goes without regard to case, as in Turkish.
+            Bul<TextBox>(f, "txtAra").Text = "şahin";
+            Assert.Equal(new[] { "Mehmet Şahin" }, dgv.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["hesapsahibi"].Value.ToString()));
+            Assert.Equal("Mehmet Şahin", Bul<TextBox>(f, "txtHesapSahibi").Text);
 
-            Bul<TextBox>(f, "txtAra").Text = "met";
+            Bul<TextBox>(f, "txtAra").Text = "MET";
             Assert.Equal(2, dgv.Rows.Count);
         }
 

@@ -22,7 +22,7 @@ namespace CekTakip.Tests
 
             Assert.Equal("Yılmaz Ltd.", ini.iniOku("Ayarlar", "Firma"));
             Assert.Equal("2026", ini.iniOku("Ayarlar", "Yil"));
-            Assert.Equal("Ofis", ini.iniOku("Yazici", "Ad"));
+            Assert.Equal("Ofis", ini.iniOku("YAZICI", "ad"));
             Assert.Equal("", ini.iniOku("Yazici", "Yil"));
             Assert.Equal("", ini.iniOku("Yok", "Ad"));
             Assert.Equal(new[] { "[Ayarlar]", "firma=Yılmaz Ltd.", "Yil=2026", "[Yazici]", "Ad=Ofis" }, File.ReadAllLines(dosya), System.StringComparer.OrdinalIgnoreCase);

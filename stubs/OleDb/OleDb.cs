@@ -3,9 +3,11 @@
 // so these classes take the place of the reference assemblies' ones, and it hands the work on to
 // SQLite through Mono.Data.Sqlite. Rules kept from OLE DB: the Data Source comes from the
 // connection string, with '\' read as the directory separator, and parameters bind by position
-// whatever their names, for '?' and for @name placeholders alike. The other connection string
-// settings (provider, Jet password) are not used. A database file that is missing is created from
-// the schema file of the same name with the extension .sql beside it.
+// whatever their names, for '?' and for @name placeholders alike; text is ordered (in columns
+// declared COLLATE NOCASE) and matched by LIKE without regard to case, in the current culture's
+// order. The other connection string settings (provider, Jet password) are not used. A database
+// file that is missing is created from the schema file of the same name with the extension .sql
+// beside it.
 using System.Data.Common;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -32,10 +34,35 @@ namespace System.Data.OleDb
         }
     }
 
+    [SqliteFunction(Name = "NOCASE", FuncType = FunctionType.Collation)]
+    class JetCollation : SqliteFunction
+    {
+        public override int Compare(string x, string y)
+        {
+            return string.Compare(x, y, StringComparison.CurrentCultureIgnoreCase);
+        }
+    }
+
+    [SqliteFunction(Name = "like", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class JetLike : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            string pattern = "^" + Regex.Escape(args[0].ToString()).Replace("%", ".*").Replace("_", ".") + "$";
+            return Regex.IsMatch(args[1].ToString(), pattern, RegexOptions.IgnoreCase | RegexOptions.Singleline);
+        }
+    }
+
     public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection Connection;
         readonly string path;
+
+        static OleDbConnection()
+        {
+            SqliteFunction.RegisterFunction(typeof(JetCollation));
+            SqliteFunction.RegisterFunction(typeof(JetLike));
+        }
 
         public OleDbConnection(string connectionString)
         {

@@ -8,7 +8,6 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
-#include <strings.h>
 
 /* Where a key stands in a file: offsets into its text, -1 where there is none. */
 struct place
@@ -44,10 +43,17 @@ static const char *trim(const char *s, long *n)
     return s;
 }
 
+/* Matches names without regard to ASCII case, whatever the C library's locale (in tr_TR,
+ * strcasecmp does not take I for i). */
 static int same_name(const char *s, long n, const char *name)
 {
     s = trim(s, &n);
-    return (long)strlen(name) == n && strncasecmp(s, name, n) == 0;
+    if ((long)strlen(name) != n)
+        return 0;
+    for (; n > 0; n--, s++, name++)
+        if ((*s >= 'A' && *s <= 'Z' ? *s + 32 : *s) != (*name >= 'A' && *name <= 'Z' ? *name + 32 : *name))
+            return 0;
+    return 1;
 }
 
 static void find(const char *text, long length, const char *section, const char *key, struct place *p)
