@@ -19,11 +19,6 @@ namespace CekTakip.Tests
             Assert.Equal(!yeniDuzenleSil, Bul<Button>(f, "btnVazgec").Enabled);
         }
 
-        string[] Hesap(int sira)
-        {
-            return ortakislem.GetDataTable(hesapSql).Rows[sira].ItemArray.Select(d => d.ToString()).ToArray();
-        }
-
         void HesapYaz(Form f, string sahibi, string banka, string il, string sube, string no)
         {
             Bul<TextBox>(f, "txtHesapSahibi").Text = sahibi;
@@ -105,14 +100,13 @@ namespace CekTakip.Tests
             frmKayitliHesapEkle f = Ac<frmKayitliHesapEkle>();
             Durum(f, true);
             Assert.False(Bul<TextBox>(f, "txtHesapSahibi").Enabled);
-            Assert.Equal(new[] { "Akbank", "Ziraat" }, Bul<ComboBox>(f, "cmbBankaAdi").Items.Cast<object>()
-                .Select(Bul<ComboBox>(f, "cmbBankaAdi").GetItemText).ToArray());
+            Assert.Equal(new[] { "Akbank", "Ziraat" }, Liste(Bul<ComboBox>(f, "cmbBankaAdi")));
 
             Tikla(f, "btnYeni");
             HesapYaz(f, "Ahmet Yılmaz", "Akbank", "Ankara", "Kızılay", "123");
             Tikla(f, "btnKaydet");
             Assert.Equal(new[] { "Hesap Başarıyla Kaydedildi." }, Mesajlar);
-            Assert.Equal(new[] { "Ahmet Yılmaz", "Akbank", "Ankara", "Kızılay", "123" }, Hesap(0));
+            Assert.Equal(new[] { "Ahmet Yılmaz", "Akbank", "Ankara", "Kızılay", "123" }, Satir(hesapSql, 0));
             Assert.False(Bul<TextBox>(f, "txtHesapSahibi").Enabled);
 
             Tikla(f, "btnYeni");
@@ -124,8 +118,8 @@ namespace CekTakip.Tests
             Tikla(f, "btnDuzenle");
             Bul<TextBox>(f, "txtBankaili").Text = "Bursa";
             Tikla(f, "btnKaydet");
-            Assert.Equal(new[] { "Ahmet Yılmaz", "Akbank", "Ankara", "Kızılay", "123" }, Hesap(0));
-            Assert.Equal(new[] { "Mehmet Kaya", "Ziraat", "Bursa", "Konak", "456" }, Hesap(1));
+            Assert.Equal(new[] { "Ahmet Yılmaz", "Akbank", "Ankara", "Kızılay", "123" }, Satir(hesapSql, 0));
+            Assert.Equal(new[] { "Mehmet Kaya", "Ziraat", "Bursa", "Konak", "456" }, Satir(hesapSql, 1));
 
             SatirSec(f, "dgvKayitliHesaplar", 0);
             Cevap = DialogResult.Yes;

@@ -18,19 +18,13 @@ namespace CekTakip.Tests
             { typeof(frmVerilenCekKayit), "V", "VERİLEN ÇEK" },
         };
 
-        string[] Cek(int sira)
+        /// <summary>Saves cheques C-1 and C-2 and opens the form on the one with the given id, as the start does.</summary>
+        Form KayitliCekAc(Type form, int id)
         {
-            return ortakislem.GetDataTable(cekSql).Rows[sira].ItemArray.Select(d => d.ToString()).ToArray();
-        }
-
-        static string[] Liste(ComboBox cmb)
-        {
-            return cmb.Items.Cast<object>().Select(cmb.GetItemText).ToArray();
-        }
-
-        void CekEkle(string cekno)
-        {
-            ortakislem.cmd("INSERT INTO cekler(turu, islemtarihi, vadetarihi, cekno, cektutari, hesapsahibi, cekdurumu) VALUES('X', '1.02.2026', '1.03.2026', '" + cekno + "', '2.000,00', 'Ali', 'PORTFÖYDE')");
+            foreach (string cekno in new[] { "C-1", "C-2" })
+                ortakislem.cmd("INSERT INTO cekler(turu, islemtarihi, vadetarihi, cekno, cektutari, hesapsahibi, cekdurumu) VALUES('X', '1.02.2026', '1.03.2026', '" + cekno + "', '2.000,00', 'Ali', 'PORTFÖYDE')");
+            OrtakIslemler.cekid = id;
+            return Ac(form);
         }
 
         [Theory, MemberData(nameof(Formlar))]
@@ -66,7 +60,7 @@ namespace CekTakip.Tests
             Tikla(f, "btnKaydet");
             Assert.Equal(new[] { "Kaydetme işlemi başarıyla tamamlandı." }, Mesajlar);
             Assert.True(f.IsDisposed);
-            Assert.Equal(new[] { turu, bugun, vade, "C-1", "1.500,50", "Ahmet Yılmaz", "Ziraat", "Ankara", "Kızılay", "123", "mal bedeli", durumYazi, cekturu }, Cek(0));
+            Assert.Equal(new[] { turu, bugun, vade, "C-1", "1.500,50", "Ahmet Yılmaz", "Ziraat", "Ankara", "Kızılay", "123", "mal bedeli", durumYazi, cekturu }, Satir(cekSql, 0));
         }
 
         [Theory, MemberData(nameof(Formlar))]
@@ -86,10 +80,7 @@ namespace CekTakip.Tests
         [Theory, MemberData(nameof(Formlar))]
         public void KayitliCekSaltOkunurAcilirDuzenleIleYalnizcaOGuncellenir(Type form, string turu, string cekturu)
         {
-            CekEkle("C-1");
-            CekEkle("C-2");
-            OrtakIslemler.cekid = 2;
-            Form f = Ac(form);
+            Form f = KayitliCekAc(form, 2);
             Assert.Equal("C-2", Bul<TextBox>(f, "txtCekNo").Text);
             Assert.Equal("2.000,00", Bul<TextBox>(f, "txtCekTutari").Text);
             Assert.Equal("İkiBinTL", Bul<Label>(f, "lblTutarYaziyla").Text);
@@ -106,17 +97,14 @@ namespace CekTakip.Tests
             Tikla(f, "btnKaydet");
 
             Assert.True(f.IsDisposed);
-            Assert.Equal("C-1", Cek(0)[3]);
-            Assert.Equal(new[] { turu, "1.02.2026", "1.03.2026", "C-2b", "2.000,00", "Ali", "", "", "", "", "", "PORTFÖYDE", cekturu }, Cek(1));
+            Assert.Equal("C-1", Satir(cekSql, 0)[3]);
+            Assert.Equal(new[] { turu, "1.02.2026", "1.03.2026", "C-2b", "2.000,00", "Ali", "", "", "", "", "", "PORTFÖYDE", cekturu }, Satir(cekSql, 1));
         }
 
         [Theory, MemberData(nameof(Formlar))]
         public void SilHayirlaCekiBirakirEvetleSilerVeKapanir(Type form, string turu, string cekturu)
         {
-            CekEkle("C-1");
-            CekEkle("C-2");
-            OrtakIslemler.cekid = 1;
-            Form f = Ac(form);
+            Form f = KayitliCekAc(form, 1);
 
             Cevap = DialogResult.No;
             Tikla(f, "btnSil");
@@ -126,7 +114,7 @@ namespace CekTakip.Tests
             Cevap = DialogResult.Yes;
             Tikla(f, "btnSil");
             Assert.True(f.IsDisposed);
-            Assert.Equal(new[] { "C-2" }, ortakislem.GetDataTable("select cekno from cekler").Rows.Cast<System.Data.DataRow>().Select(r => r[0]));
+            Assert.Equal(new[] { "C-2" }, Sutun("select cekno from cekler"));
         }
 
         [Theory, MemberData(nameof(Formlar))]

@@ -119,5 +119,15 @@ namespace CekTakip.Tests
         {
             return ortakislem.GetDataTable(sql).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()).ToArray();
         }
+
+        protected string[] Satir(string sql, int sira)
+        {
+            return ortakislem.GetDataTable(sql).Rows[sira].ItemArray.Select(d => d.ToString()).ToArray();
+        }
+
+        protected static string[] Liste(ComboBox cmb)
+        {
+            return cmb.Items.Cast<object>().Select(cmb.GetItemText).ToArray();
+        }
     }
 }

@@ -43,15 +43,21 @@ static const char *trim(const char *s, long *n)
     return s;
 }
 
-/* Matches names without regard to ASCII case, whatever the C library's locale (in tr_TR,
- * strcasecmp does not take I for i). */
+/* Lowers ASCII letters only, whatever the C library's locale (in tr_TR, tolower and strcasecmp
+ * do not take I for i). */
+static char ascii_lower(char c)
+{
+    return c >= 'A' && c <= 'Z' ? c + 32 : c;
+}
+
+/* Matches names without regard to ASCII case. */
 static int same_name(const char *s, long n, const char *name)
 {
     s = trim(s, &n);
     if ((long)strlen(name) != n)
         return 0;
     for (; n > 0; n--, s++, name++)
-        if ((*s >= 'A' && *s <= 'Z' ? *s + 32 : *s) != (*name >= 'A' && *name <= 'Z' ? *name + 32 : *name))
+        if (ascii_lower(*s) != ascii_lower(*name))
             return 0;
     return 1;
 }
