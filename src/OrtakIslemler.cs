@@ -57,9 +57,12 @@ namespace CekTakipPro
             {
                 throw new Exception(Hatasi.Message + " (" + sqlcumle + ")");
             }
-            cmd.Dispose();
-            baglanti.Close();
-            baglanti.Dispose();
+            finally
+            {
+                cmd.Dispose();
+                baglanti.Close();
+                baglanti.Dispose();
+            }
             return sonuc;
         }
 
@@ -77,9 +80,12 @@ namespace CekTakipPro
             {
                 throw new Exception(Hatasi.Message + " (" + sql + ")");
             }
-            adapter.Dispose();
-            connection.Close();
-            connection.Dispose();
+            finally
+            {
+                adapter.Dispose();
+                connection.Close();
+                connection.Dispose();
+            }
             return tablo;
         }
 
@@ -96,9 +102,12 @@ namespace CekTakipPro
             {
                 throw new Exception(Hatasi.Message + " (" + sql + ")");
             }
-            adapter.Dispose();
-            connection.Close();
-            connection.Dispose();
+            finally
+            {
+                adapter.Dispose();
+                connection.Close();
+                connection.Dispose();
+            }
             return dset;
         }
 
@@ -132,10 +141,14 @@ namespace CekTakipPro
                 deger = "0";
                 throw new Exception(Hatasi.Message + " (" + sorgu + ")");
             }
-            islem.Dispose();
-            baglanti.Close();
-            baglanti.Dispose();
-            return Math.Abs(Double.Parse(deger)).ToString();
+            finally
+            {
+                islem.Dispose();
+                baglanti.Close();
+                baglanti.Dispose();
+            }
+            // A sum over no rows is a database null, whose text is empty: that is zero.
+            return Math.Abs(deger == "" ? 0 : Double.Parse(deger)).ToString();
         }
     }
 }

@@ -182,11 +182,16 @@ namespace CekTakipPro
             cmd.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
             cmd.Parameters.AddWithValue("@cekdurumu", cmbCekDurumu.Text); 
             cmd.Parameters.AddWithValue("@cekturu", "ALINAN ÇEK");
-            cmd.ExecuteNonQuery();
-            cmd.Dispose();
-
-            connection.Close();
-            connection.Dispose();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Dispose();
+                connection.Close();
+                connection.Dispose();
+            }
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -298,20 +303,26 @@ namespace CekTakipPro
         {
             frmKayitliHesapEkle kayithesapekle = new frmKayitliHesapEkle();
             // ShowDialog blocks until the dialog closes. The static fields are then copied into
-            // the form however it was closed, so they overwrite the current account fields.
+            // the form only if an account was double-clicked: otherwise the holder name is empty
+            // and the account fields keep what was typed.
             kayithesapekle.ShowDialog();
+            kayithesapekle.Dispose();
 
-            txtHesapSahibi.Text = frmKayitliHesapEkle.hesapsahibi;
-            cmbBankaAdi.Text = frmKayitliHesapEkle.bankaadi;
-            txtBankaili.Text = frmKayitliHesapEkle.bankaili;
-            txtSubeAdi.Text = frmKayitliHesapEkle.subeadi;
-            txtHesapNo.Text = frmKayitliHesapEkle.bankahesapno;
+            if (frmKayitliHesapEkle.hesapsahibi != "")
+            {
+                txtHesapSahibi.Text = frmKayitliHesapEkle.hesapsahibi;
+                cmbBankaAdi.Text = frmKayitliHesapEkle.bankaadi;
+                txtBankaili.Text = frmKayitliHesapEkle.bankaili;
+                txtSubeAdi.Text = frmKayitliHesapEkle.subeadi;
+                txtHesapNo.Text = frmKayitliHesapEkle.bankahesapno;
+            }
         }
 
         private void btnBankaEkle_Click(object sender, EventArgs e)
         {
             frmBankaEkle bankaekle = new frmBankaEkle();
             bankaekle.ShowDialog();
+            bankaekle.Dispose();
 
             // The bank list is rebound after the dialog so a newly added bank can be chosen.
             cmbBankaAdi.DataSource = ortakislem.GetDataTable("select * from bankalar order by bankaadi");

@@ -26,7 +26,13 @@ namespace CekTakipPro
         }
         void kayit_goster()
         {
-            if (dgvBankalar.CurrentRow == null) return;
+            if (dgvBankalar.CurrentRow == null)
+            {
+                // With no row left, nothing stays loaded, so a later save inserts.
+                dgvBankaid = "";
+                txtBankaadi.Text = "";
+                return;
+            }
             OleDbConnection baglan = ortakislem.baglan();
             // Cells[0] is assumed to be the id column, which holds only while the query returns id
             // first; the value goes into the SQL text as an integer.
@@ -112,8 +118,14 @@ namespace CekTakipPro
             {
                 komut.Parameters.AddWithValue("@id", dgvBankaid);
             }
-            komut.ExecuteNonQuery();
-            baglan.Close(); baglan.Dispose();
+            try
+            {
+                komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                baglan.Close(); baglan.Dispose();
+            }
             bankalari_listele();
             dgvBankalar.Columns["id"].Visible = false;
         }
@@ -166,8 +178,14 @@ namespace CekTakipPro
                     // Deletes by the id last loaded by kayit_goster, not by whatever is typed in
                     // the text box.
                     komut.Parameters.AddWithValue("@id", dgvBankaid);
-                    komut.ExecuteNonQuery();
-                    baglan.Close(); baglan.Dispose();
+                    try
+                    {
+                        komut.ExecuteNonQuery();
+                    }
+                    finally
+                    {
+                        baglan.Close(); baglan.Dispose();
+                    }
                     bankalari_listele();
                     kayit_goster();
                     dgvBankalar.Columns["id"].Visible = false;

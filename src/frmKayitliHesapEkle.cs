@@ -74,9 +74,9 @@ namespace CekTakipPro
         }
         private void kayit_goster()
         {
+            OleDbConnection baglanti = null;
             try
             {
-                OleDbConnection baglanti;
                 baglanti = ortakislem.baglan();
                 // Cell 0 is taken as the id column. This relies on "id" being the first column of
                 // the select * result, so a reordered column list would send the wrong key.
@@ -109,6 +109,12 @@ namespace CekTakipPro
             }
             catch
             {
+                // The connection may be open already, as when the list is empty.
+                if (baglanti != null)
+                {
+                    baglanti.Close();
+                    baglanti.Dispose();
+                }
                 HesaplarTemizle();
                 dgvKayitliHesaplarid = "";
             }
@@ -194,9 +200,15 @@ namespace CekTakipPro
             komut.Parameters.AddWithValue("@bankaili", txtBankaili.Text);
             komut.Parameters.AddWithValue("@bankasubesi", txtSubeAdi.Text);
             komut.Parameters.AddWithValue("@bankahesapno", txtHesapNo.Text);
-            komut.ExecuteNonQuery();
-            baglanti.Close();
-            baglanti.Dispose();
+            try
+            {
+                komut.ExecuteNonQuery();
+            }
+            finally
+            {
+                baglanti.Close();
+                baglanti.Dispose();
+            }
 
             hesaplari_listele();
             dgvKayitliHesaplar.Columns["id"].Visible = false;
@@ -291,6 +303,7 @@ namespace CekTakipPro
         {
             frmBankaEkle frm = new frmBankaEkle();
             frm.ShowDialog();
+            frm.Dispose();
 
             // Rebinding picks up any bank just added in frmBankaEkle. The current selection may
             // move to the first item.
@@ -319,9 +332,9 @@ namespace CekTakipPro
         /// </summary>
         private void dgvKayitliHesaplar_DoubleClick(object sender, EventArgs e)
         {
+            OleDbConnection baglanti = null;
             try
             {
-                OleDbConnection baglanti;
                 baglanti = ortakislem.baglan();
                 Int32 id = Convert.ToInt32(dgvKayitliHesaplar.Rows[dgvKayitliHesaplar.CurrentRow.Index].Cells[0].Value);
 
@@ -348,6 +361,11 @@ namespace CekTakipPro
             }
             catch
             {
+                if (baglanti != null)
+                {
+                    baglanti.Close();
+                    baglanti.Dispose();
+                }
 
                 hesapsahibi = "";
                 bankaadi = "";

@@ -703,11 +703,16 @@ namespace CekTakipPro
             cmd.Parameters.AddWithValue("@aciklama", txtAciklama.Text);
             cmd.Parameters.AddWithValue("@cekdurumu", cmbCekDurumu.Text);
             cmd.Parameters.AddWithValue("@cekturu", "VERİLEN ÇEK");
-            cmd.ExecuteNonQuery();
-
-            cmd.Dispose();
-            con.Close();
-            con.Dispose();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                cmd.Dispose();
+                con.Close();
+                con.Dispose();
+            }
         }
 
         private void btnKaydet_Click(object sender, EventArgs e)
@@ -827,19 +832,24 @@ namespace CekTakipPro
         {
             frmKayitliHesapEkle k = new frmKayitliHesapEkle();
             k.ShowDialog();
-            // These static fields are read however the dialog was closed, so cancelling copies
-            // whatever they currently hold into the form.
-            txtHesapSahibi.Text = frmKayitliHesapEkle.hesapsahibi;
-            cmbBankaAdi.Text = frmKayitliHesapEkle.bankaadi;
-            txtBankaili.Text = frmKayitliHesapEkle.bankaili;
-            txtSubeAdi.Text = frmKayitliHesapEkle.subeadi;
-            txtHesapNo.Text = frmKayitliHesapEkle.bankahesapno;
+            k.Dispose();
+            // The dialog leaves the holder name empty unless an account was double-clicked, so
+            // closing it otherwise keeps what was typed here.
+            if (frmKayitliHesapEkle.hesapsahibi != "")
+            {
+                txtHesapSahibi.Text = frmKayitliHesapEkle.hesapsahibi;
+                cmbBankaAdi.Text = frmKayitliHesapEkle.bankaadi;
+                txtBankaili.Text = frmKayitliHesapEkle.bankaili;
+                txtSubeAdi.Text = frmKayitliHesapEkle.subeadi;
+                txtHesapNo.Text = frmKayitliHesapEkle.bankahesapno;
+            }
         }
 
         private void btnBankaEkle_Click(object sender, EventArgs e)
         {
             frmBankaEkle b = new frmBankaEkle();
             b.ShowDialog();
+            b.Dispose();
 
             // The list is rebound after the dialog so that a newly added bank appears.
             // DisplayMember is set again after DataSource, as in the Load handler.

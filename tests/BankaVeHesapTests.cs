@@ -142,6 +142,12 @@ namespace CekTakip.Tests
 
             Bul<TextBox>(f, "txtAra").Text = "MET";
             Assert.Equal(2, dgv.Rows.Count);
+
+            // No match: no row to show, and the connection is closed all the same.
+            Bul<TextBox>(f, "txtAra").Text = "yok";
+            Assert.Equal(0, dgv.Rows.Count);
+            Assert.Equal("", Bul<TextBox>(f, "txtHesapSahibi").Text);
+            Assert.Equal(0, AcikBaglanti());
         }
 
         [Fact]

@@ -173,8 +173,10 @@ namespace CekTakip.Tests
         {
             ortakislem.cmd("INSERT INTO kayitlihesaplar(hesapsahibi, bankaadi, bankaili, bankasubesi, bankahesapno) VALUES('Ahmet Yılmaz', 'Yeni Banka', 'Ankara', 'Kızılay', '123')");
             Form f = Ac(form);
+            Form banka = null, hesap = null;
             Acilinca<frmBankaEkle>(b =>
             {
+                banka = b;
                 Tikla(b, "btnYeni");
                 Bul<TextBox>(b, "txtBankaadi").Text = "Yeni Banka";
                 Tikla(b, "btnKaydet");
@@ -182,6 +184,23 @@ namespace CekTakip.Tests
             });
             Tikla(f, "btnBankaEkle");
             Assert.Equal(new[] { "Yeni Banka" }, Liste(Bul<ComboBox>(f, "cmbBankaAdi")));
+            // Under Mono a closed dialog left undisposed is finalized later, which crashed the program.
+            Assert.True(banka.IsDisposed);
+
+            // Closed without a pick, or double-clicked with no account listed, the dialog leaves
+            // what was typed, and its connections closed.
+            Bul<TextBox>(f, "txtHesapSahibi").Text = "Veli";
+            Acilinca<frmKayitliHesapEkle>(k => { hesap = k; k.Close(); });
+            Tikla(f, "btnKayitliEkle");
+            Assert.True(hesap.IsDisposed);
+            Acilinca<frmKayitliHesapEkle>(k =>
+            {
+                Bul<TextBox>(k, "txtAra").Text = "yok";
+                Olay(Bul<DataGridView>(k, "dgvKayitliHesaplar"), "OnDoubleClick", EventArgs.Empty);
+            });
+            Tikla(f, "btnKayitliEkle");
+            Assert.Equal("Veli", Bul<TextBox>(f, "txtHesapSahibi").Text);
+            Assert.Equal(0, AcikBaglanti());
 
             Acilinca<frmKayitliHesapEkle>(k => Olay(SatirSec(k, "dgvKayitliHesaplar", 0), "OnDoubleClick", EventArgs.Empty));
             Tikla(f, "btnKayitliEkle");

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Text;
 using System.Windows.Forms;
 using CekTakipPro;
 
@@ -128,6 +130,20 @@ namespace CekTakip.Tests
         protected static string[] Liste(ComboBox cmb)
         {
             return cmb.Items.Cast<object>().Select(cmb.GetItemText).ToArray();
+        }
+
+        [DllImport("libc")]
+        static extern int readlink(string yol, byte[] tampon, int boy);
+
+        /// <summary>How many connections now hold the database file open: 0 once each is closed.</summary>
+        protected static int AcikBaglanti()
+        {
+            byte[] tampon = new byte[4096];
+            return Directory.GetFiles("/proc/self/fd").Count(fd =>
+            {
+                int boy = readlink(fd, tampon, tampon.Length);
+                return boy > 0 && Encoding.UTF8.GetString(tampon, 0, boy) == veritabani;
+            });
         }
     }
 }

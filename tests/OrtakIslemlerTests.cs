@@ -20,6 +20,7 @@ namespace CekTakip.Tests
             Assert.Equal("2", ortakislem.GetDataCell("select id from bankalar where bankaadi='Ziraat Bankası'"));
             Assert.Null(ortakislem.GetDataCell("select id from bankalar where id=3"));
             Assert.Equal("3", ortakislem.ToplamiHesapla("select 2 - 5"));
+            Assert.Equal("0", ortakislem.ToplamiHesapla("select sum(id) from bankalar where id=3"));
         }
 
         [Fact]
@@ -30,6 +31,7 @@ namespace CekTakip.Tests
             Assert.Contains(sql, Assert.Throws<Exception>(() => ortakislem.GetDataTable(sql)).Message);
             Assert.Contains(sql, Assert.Throws<Exception>(() => ortakislem.GetDataSet(sql)).Message);
             Assert.Contains(sql, Assert.Throws<Exception>(() => ortakislem.ToplamiHesapla(sql)).Message);
+            Assert.Equal(0, AcikBaglanti());
         }
     }
 }

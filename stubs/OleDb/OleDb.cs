@@ -7,7 +7,9 @@
 // declared COLLATE NOCASE) and matched by LIKE without regard to case, in the current culture's
 // order. The other connection string settings (provider, Jet password) are not used. A database
 // file that is missing is created from the schema file of the same name with the extension .sql
-// beside it.
+// beside it. As with OLE DB, closing a connection releases the database file even where commands
+// and readers on it were not disposed (SQLite otherwise keeps it open until they are).
+using System.Collections.Generic;
 using System.Data.Common;
 using System.IO;
 using System.Text.RegularExpressions;
@@ -56,6 +58,7 @@ namespace System.Data.OleDb
     public class OleDbConnection : IDisposable
     {
         internal readonly SqliteConnection Connection;
+        internal readonly List<IDisposable> Opened = new List<IDisposable>();
         readonly string path;
 
         static OleDbConnection()
@@ -86,11 +89,17 @@ namespace System.Data.OleDb
 
         public void Close()
         {
+            // Readers go before the commands that made them, as a command is not released while
+            // its reader is open.
+            for (int i = Opened.Count - 1; i >= 0; i--)
+                Opened[i].Dispose();
+            Opened.Clear();
             Connection.Close();
         }
 
         public void Dispose()
         {
+            Close();
             Connection.Dispose();
         }
     }
@@ -98,10 +107,13 @@ namespace System.Data.OleDb
     public class OleDbCommand : IDisposable
     {
         readonly SqliteCommand command;
+        readonly OleDbConnection connection;
 
         public OleDbCommand(string cmdText, OleDbConnection connection)
         {
             command = new SqliteCommand(cmdText, connection.Connection);
+            this.connection = connection;
+            connection.Opened.Add(command);
         }
 
         public SqliteParameterCollection Parameters
@@ -132,7 +144,9 @@ namespace System.Data.OleDb
 
         public OleDbDataReader ExecuteReader()
         {
-            return new OleDbDataReader(OleDbException.Run(() => Positional().ExecuteReader()));
+            SqliteDataReader reader = OleDbException.Run(() => Positional().ExecuteReader());
+            connection.Opened.Add(reader);
+            return new OleDbDataReader(reader);
         }
 
         public void Dispose()
