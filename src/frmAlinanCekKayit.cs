@@ -257,8 +257,8 @@ namespace CekTakipPro
                     // shows the message and leaves the previous words in the label. This handler
                     // also runs when the Leave handler rewrites the text, so the words follow the
                     // reformatted amount.
-                    double hani = double.Parse(txtCekTutari.Text);
-                    lblTutarYaziyla.Text = SayiYaziCevir.NumberToTextForMoney(hani);
+                    double tutar = double.Parse(txtCekTutari.Text);
+                    lblTutarYaziyla.Text = SayiYaziCevir.NumberToTextForMoney(tutar);
                 }
                 catch
                 {

@@ -830,9 +830,9 @@ namespace CekTakipPro
 
         private void btnKayitliEkle_Click(object sender, EventArgs e)
         {
-            frmKayitliHesapEkle k = new frmKayitliHesapEkle();
-            k.ShowDialog();
-            k.Dispose();
+            frmKayitliHesapEkle kayithesapekle = new frmKayitliHesapEkle();
+            kayithesapekle.ShowDialog();
+            kayithesapekle.Dispose();
             // The dialog leaves the holder name empty unless an account was double-clicked, so
             // closing it otherwise keeps what was typed here.
             if (frmKayitliHesapEkle.hesapsahibi != "")
@@ -847,9 +847,9 @@ namespace CekTakipPro
 
         private void btnBankaEkle_Click(object sender, EventArgs e)
         {
-            frmBankaEkle b = new frmBankaEkle();
-            b.ShowDialog();
-            b.Dispose();
+            frmBankaEkle bankaekle = new frmBankaEkle();
+            bankaekle.ShowDialog();
+            bankaekle.Dispose();
 
             // The list is rebound after the dialog so that a newly added bank appears.
             // DisplayMember is set again after DataSource, as in the Load handler.
