@@ -150,20 +150,16 @@ namespace CekTakipPro
             // and zero adds a new one.
             if (OrtakIslemler.cekid != 0)
             {
-                string guncelle = "UPDATE cekler SET turu=@turu,islemtarihi=@islemtarihi,vadetarihi=@vadetarihi"
+                yenikayit = "UPDATE cekler SET turu=@turu,islemtarihi=@islemtarihi,vadetarihi=@vadetarihi"
                 + ",cekno=@cekno,cektutari=@cektutari,hesapsahibi=@hesapsahibi,bankaadi=@bankaadi,bankaili=@bankaili,bankasubesi=@bankasubesi"
                 + ",bankahesapno=@bankahesapno,aciklama=@aciklama,cekdurumu=@cekdurumu,cekturu=@cekturu WHERE id=" + OrtakIslemler.cekid + "";
-
-                yenikayit = guncelle;
             }
             else
             {
-                string yenisatir = "INSERT INTO cekler(turu,islemtarihi,vadetarihi,cekno,cektutari,hesapsahibi,bankaadi,bankaili,bankasubesi,bankahesapno"
+                yenikayit = "INSERT INTO cekler(turu,islemtarihi,vadetarihi,cekno,cektutari,hesapsahibi,bankaadi,bankaili,bankasubesi,bankahesapno"
                 + ",aciklama,cekdurumu,cekturu)"
                 + "VALUES(@turu,@islemtarihi,@vadetarihi,@cekno,@cektutari,@hesapsahibi,@bankaadi,@bankaili,@bankasubesi,@bankahesapno"
                 + ",@aciklama,@cekdurumu,@cekturu)";
-
-                yenikayit = yenisatir;
             }
 
             OleDbCommand cmd = new OleDbCommand(yenikayit, connection);

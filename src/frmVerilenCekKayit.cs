@@ -675,15 +675,11 @@ namespace CekTakipPro
             // The same parameter list serves both statements.
             if (OrtakIslemler.cekid != 0)
             {
-                string guncelle = "UPDATE cekler SET turu=@turu,islemtarihi=@islemtarihi,vadetarihi=@vadetarihi,cekno=@cekno,cektutari=@cektutari,hesapsahibi=@hesapsahibi,bankaadi=@bankaadi,bankaili=@bankaili,bankasubesi=@bankasubesi,bankahesapno=@bankahesapno,aciklama=@aciklama,cekdurumu=@cekdurumu,cekturu=@cekturu WHERE id=" + OrtakIslemler.cekid;
-
-                sorgu = guncelle;
+                sorgu = "UPDATE cekler SET turu=@turu,islemtarihi=@islemtarihi,vadetarihi=@vadetarihi,cekno=@cekno,cektutari=@cektutari,hesapsahibi=@hesapsahibi,bankaadi=@bankaadi,bankaili=@bankaili,bankasubesi=@bankasubesi,bankahesapno=@bankahesapno,aciklama=@aciklama,cekdurumu=@cekdurumu,cekturu=@cekturu WHERE id=" + OrtakIslemler.cekid;
             }
             else
             {
-                string ekle = "INSERT INTO cekler(turu,islemtarihi,vadetarihi,cekno,cektutari,hesapsahibi,bankaadi,bankaili,bankasubesi,bankahesapno,aciklama,cekdurumu,cekturu)VALUES(@turu,@islemtarihi,@vadetarihi,@cekno,@cektutari,@hesapsahibi,@bankaadi,@bankaili,@bankasubesi,@bankahesapno,@aciklama,@cekdurumu,@cekturu)";
-
-                sorgu = ekle;
+                sorgu = "INSERT INTO cekler(turu,islemtarihi,vadetarihi,cekno,cektutari,hesapsahibi,bankaadi,bankaili,bankasubesi,bankahesapno,aciklama,cekdurumu,cekturu)VALUES(@turu,@islemtarihi,@vadetarihi,@cekno,@cektutari,@hesapsahibi,@bankaadi,@bankaili,@bankasubesi,@bankahesapno,@aciklama,@cekdurumu,@cekturu)";
             }
 
             OleDbCommand cmd = new OleDbCommand(sorgu, con);
