@@ -17,7 +17,7 @@ namespace CekTakipPro
 
         public void doublerakam(KeyPressEventArgs e)
         {
-            if (!(char.IsDigit(e.KeyChar) || e.KeyChar == (Char)8 || e.KeyChar == ','))
+            if (!(char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back || e.KeyChar == ','))
             {
                 e.Handled = true;
             }

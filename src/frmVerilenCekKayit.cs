@@ -544,7 +544,7 @@ namespace CekTakipPro
 
         protected override bool ProcessDialogKey(Keys keyData)
         {
-            if (keyData == (Keys.Enter))
+            if (keyData == Keys.Enter)
             {
                 Control nextControl = this.GetNextControl(this.ActiveControl, true);
                 // Enter moves focus like Tab, but controls with TabStop off are skipped. Here that
